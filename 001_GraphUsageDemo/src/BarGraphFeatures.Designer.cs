@@ -210,7 +210,7 @@ namespace GraphUsageDemo
 			this.barGraph9.AboveRangeValue = 70F;
 			this.barGraph9.BarColor = System.Drawing.Color.Lime;
 			this.barGraph9.BarGraduation = GraphComponents.Graduation.BarValueEdge2;
-			this.barGraph9.BarOrientation = GraphComponents.Orientation.Landscape;
+			this.barGraph9.BarOrientation = GraphComponents.Orientation.Horizontal;
 			this.barGraph9.BarValue = 35F;
 			this.barGraph9.BelowRangeColor = System.Drawing.Color.Thistle;
 			this.barGraph9.BelowRangeValue = 30F;
@@ -802,7 +802,7 @@ namespace GraphUsageDemo
 			this.barGraph8.AboveRangeValue = 70F;
 			this.barGraph8.BarColor = System.Drawing.Color.Lime;
 			this.barGraph8.BarGraduation = GraphComponents.Graduation.BarValueEdge2;
-			this.barGraph8.BarOrientation = GraphComponents.Orientation.Portrait;
+			this.barGraph8.BarOrientation = GraphComponents.Orientation.Vertical;
 			this.barGraph8.BarValue = 35F;
 			this.barGraph8.BelowRangeColor = System.Drawing.Color.Thistle;
 			this.barGraph8.BelowRangeValue = 30F;
@@ -1041,7 +1041,7 @@ namespace GraphUsageDemo
 			if (comboBarAlignment.Text=="Bar Value Center") 
 				textAlignment=TextAlignment.BarValueCenter;
 			else if (comboBarAlignment.Text=="Absolute Center") 
-				textAlignment=TextAlignment.GraphCenter;
+				textAlignment=TextAlignment.AbsoluteCenter;
 			else if (comboBarAlignment.Text=="Smart") 
 				textAlignment=TextAlignment.Smart;
 			//Update graph
@@ -1068,6 +1068,7 @@ namespace GraphUsageDemo
 			openImageFileDialog.CheckFileExists = true;
 			openImageFileDialog.CheckPathExists = true;
 			DialogResult resultado = openImageFileDialog.ShowDialog(this);
+			barGraphTimer.Start();
 			if (resultado!=DialogResult.OK) return;
 			Image image = null;
 			try
@@ -1090,7 +1091,6 @@ namespace GraphUsageDemo
 			//Assign background images to the bar graphs
 			barGraph8.BackgroundImage=mapImage;
 			barGraph9.BackgroundImage=barMapImage;
-			barGraphTimer.Start();
 		}
 
 		private void buttonNoBackImage_Click(object sender, System.EventArgs e)

@@ -181,8 +181,9 @@ namespace GraphUsageDemo
 
 		private void buttonShowDemo_Click(object sender, System.EventArgs e)
 		{
-			// SelectedNode is null until a node is selected, so clicking before any selection
-			// would throw here.
+			// SelectedNode is null until a node is selected; a click before any selection opens nothing.
+			if(this.featuresTree.SelectedNode == null)
+				return;
 			int index = this.featuresTree.SelectedNode.Index;
 			// Cases follow top-level node order; index 5 and any other value open nothing.
 			switch(index)

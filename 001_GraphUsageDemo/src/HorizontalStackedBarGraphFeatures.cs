@@ -1453,6 +1453,7 @@ namespace GraphUsageDemo
 			openImageFileDialog.CheckPathExists = true;
 						
 			DialogResult dresult = openImageFileDialog.ShowDialog(this);
+			updatePreviewTimer.Start();
 			if(dresult != DialogResult.OK)
 				return;
 
@@ -1483,8 +1484,6 @@ namespace GraphUsageDemo
 			// transparent, so the background image shows through the graph area.
 			Color transparentColor = Color.FromArgb(0, stackedBarGraph1.GraphAreaColor);
 			stackedBarGraph1.GraphAreaColor = transparentColor; // I want to see the back image
-
-			updatePreviewTimer.Start();
 		}
 		//------------------------------------------------------------------------------
 		private void buttonNoBackImage_Click(object sender, System.EventArgs e)

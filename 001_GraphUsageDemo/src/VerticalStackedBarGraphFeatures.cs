@@ -161,7 +161,7 @@ namespace GraphUsageDemo
 			}
 			else if (this.comboBarAlignment.Text == "Absolute Center")
 			{
-				stackedBarGraph1.ValueAlignment = TextAlignment.Center;
+				stackedBarGraph1.ValueAlignment = TextAlignment.AbsoluteCenter;
 			}
 			else if (this.comboBarAlignment.Text == "Smart")
 			{
@@ -1377,7 +1377,7 @@ namespace GraphUsageDemo
 			}
 			else if (this.comboBarAlignment.Text == "Absolute Center")
 			{
-				stackedBarGraph1.ValueAlignment = TextAlignment.Center;
+				stackedBarGraph1.ValueAlignment = TextAlignment.AbsoluteCenter;
 			}
 			else if (this.comboBarAlignment.Text == "Smart")
 			{

@@ -73,7 +73,7 @@ namespace PlotterWalkThrough
 			this.plotter1.GraphMarginRight = 20;
 			this.plotter1.GraphMarginTop = 20;
 			this.plotter1.GridlineColor = System.Drawing.Color.LightGray;
-			this.plotter1.Gridlines = GraphComponents.GridStyles.Both;
+			this.plotter1.Gridlines = GraphComponents.GridStyles.Grid;
 			this.plotter1.Location = new System.Drawing.Point(16, 16);
 			this.plotter1.Name = "plotter1";
 			this.plotter1.PlotRate = 300;
