@@ -117,7 +117,9 @@ namespace Tests
 				Assert.Equal(12, graph.BarCount);
 				Choose(Helpers.Field<ComboBox>(vertical, "comboBarAlignment"), "Absolute Center");
 				Helpers.Field<NumericUpDown>(vertical, "barCountUpDown").Value = 3;
+				Helpers.Field<NumericUpDown>(vertical, "maxValueUpDown").Value = 70;
 				Assert.Equal(TextAlignment.AbsoluteCenter, graph.ValueAlignment);
+				Assert.Equal(70f, graph.MaximumValue);
 				Assert.Equal(new string[] {"1", "2", "3"}, graph.Bars.ConvertAll(b => b.Name).ToArray());
 			}
 			using(HorizontalStackedBarGraphFeatures horizontal = new HorizontalStackedBarGraphFeatures())

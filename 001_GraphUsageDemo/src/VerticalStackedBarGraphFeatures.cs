@@ -952,6 +952,7 @@ namespace GraphUsageDemo
                                                                          0,
                                                                          0,
                                                                          0});
+            this.maxValueUpDown.ValueChanged += new System.EventHandler(this.maxValueUpDown_ValueChanged);
             // 
             // minValueUpDown
             // 
