@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using GraphComponents;
 using GraphUsageDemo;
@@ -126,6 +127,30 @@ namespace Tests
 			{
 				Choose(Helpers.Field<ComboBox>(horizontal, "comboGridlineStyle"), "Vertical");
 				Assert.Equal(GridStyles.Vertical, Helpers.Field<StackedBarGraph>(horizontal, "stackedBarGraph1").Gridlines);
+			}
+		}
+
+		[Theory]
+		[InlineData(typeof(BarGraphFeatures), "barGraph8")]
+		[InlineData(typeof(HorizontalStackedBarGraphFeatures), "stackedBarGraph1")]
+		[InlineData(typeof(VerticalStackedBarGraphFeatures), "stackedBarGraph1")]
+		public void TheAnimationTouchesTheGraphOnlyOnTheUIThread(Type demo, string graph)
+		{
+			List<int> threads = new List<int>();
+			using(Form form = (Form) Activator.CreateInstance(demo))
+			{
+				form.Show();
+				Helpers.Field<Control>(form, graph).Invalidated += delegate
+				{
+					lock(threads)
+						threads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId);
+				};
+				Helpers.Pump(1000);
+			}
+			lock(threads)
+			{
+				Assert.NotEmpty(threads);
+				Assert.All(threads, id => Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, id));
 			}
 		}
 

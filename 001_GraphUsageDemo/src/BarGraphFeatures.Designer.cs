@@ -85,6 +85,8 @@ namespace GraphUsageDemo
 
 			barGraphTimer.Interval = baseTime/Math.Pow(10,((double)speedUpDown.Value - 1.0));
 			barGraphTimer.AutoReset = true;
+			//Raise Elapsed on the form's thread, which owns the bar graphs
+			barGraphTimer.SynchronizingObject = this;
 			barGraphTimer.Enabled = true;
 			barGraphTimer.Elapsed += new System.Timers.ElapsedEventHandler(barGraphTimer_Elapsed);
 		}
@@ -100,6 +102,7 @@ namespace GraphUsageDemo
 				{
 					components.Dispose();
 				}
+				barGraphTimer.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -302,6 +305,11 @@ namespace GraphUsageDemo
 			// maxValueUpDown
 			// 
 			this.maxValueUpDown.Location = new System.Drawing.Point(80, 40);
+			this.maxValueUpDown.Minimum = new System.Decimal(new int[] {
+																		   31,
+																		   0,
+																		   0,
+																		   0});
 			this.maxValueUpDown.Name = "maxValueUpDown";
 			this.maxValueUpDown.Size = new System.Drawing.Size(48, 20);
 			this.maxValueUpDown.TabIndex = 56;
@@ -878,13 +886,13 @@ namespace GraphUsageDemo
 		{
 			//Check if panel is visible
 			if (!barGraphPanel.Visible) return;
-			//Vertical change
+			//Vertical change, turning back toward the range at or past a limit
 			if((barGraph8.BarValue<=barGraph8.MinimumValue)||(barGraph8.BarValue>=barGraph8.MaximumValue))
-				signV*=-1;
+				signV=(barGraph8.BarValue<=barGraph8.MinimumValue)?1:-1;
 			barGraph8.BarValue+=signV*stepSize;
-			//Horizontal change
+			//Horizontal change, turning back toward the range at or past a limit
 			if((barGraph9.BarValue<=barGraph9.MinimumValue)||(barGraph9.BarValue>=barGraph9.MaximumValue))
-				signH*=-1;
+				signH=(barGraph9.BarValue<=barGraph9.MinimumValue)?1:-1;
 			barGraph9.BarValue+=signH*stepSize;
 			//Adjust time to fit to runtime
 			barGraphTimer.Interval = baseTime/Math.Pow(10,((double)speedUpDown.Value - 1.0));
@@ -1088,9 +1096,15 @@ namespace GraphUsageDemo
 			mapImage = new Bitmap(image,barGraph8.ClientRectangle.Width, barGraph8.ClientRectangle.Height);
 			//Scale image to the horizontal bar graph
 			barMapImage = new Bitmap(image,barGraph9.ClientRectangle.Width, barGraph9.ClientRectangle.Height);
+			//Release the file and the background images that are replaced
+			image.Dispose();
+			Image oldMapImage = barGraph8.BackgroundImage;
+			Image oldBarMapImage = barGraph9.BackgroundImage;
 			//Assign background images to the bar graphs
 			barGraph8.BackgroundImage=mapImage;
 			barGraph9.BackgroundImage=barMapImage;
+			if (oldMapImage!=null) oldMapImage.Dispose();
+			if (oldBarMapImage!=null) oldBarMapImage.Dispose();
 		}
 
 		private void buttonNoBackImage_Click(object sender, System.EventArgs e)

@@ -191,33 +191,38 @@ namespace GraphUsageDemo
 				case 0:
 				{
 					// ShowDialog blocks this form until the demo closes; each click builds a new
-					// window.
+					// window, disposed once it is closed.
 					Overview overview = new Overview();
 					overview.ShowDialog(this);
+					overview.Dispose();
 					break;
 				}
 				case 1:
 				{
 					BarGraphFeatures barGraphFeatures = new BarGraphFeatures();
 					barGraphFeatures.ShowDialog(this);
+					barGraphFeatures.Dispose();
 					break;
 				}
 				case 2:
 				{
 					HorizontalStackedBarGraphFeatures horizontalStackedBarGraphFeatures = new HorizontalStackedBarGraphFeatures();
 					horizontalStackedBarGraphFeatures.ShowDialog(this);
+					horizontalStackedBarGraphFeatures.Dispose();
 					break;
 				}
 				case 3:
 				{
 					VerticalStackedBarGraphFeatures verticalStackedBarGraphFeatures = new VerticalStackedBarGraphFeatures();
 					verticalStackedBarGraphFeatures.ShowDialog(this);
+					verticalStackedBarGraphFeatures.Dispose();
 					break;
 				}
 				case 4:
 				{
 					PlotterFeatures plotterFeatures = new PlotterFeatures();
 					plotterFeatures.ShowDialog(this);
+					plotterFeatures.Dispose();
 					break;
 				}
 				default:

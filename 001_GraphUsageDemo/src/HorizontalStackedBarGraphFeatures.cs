@@ -94,9 +94,11 @@ namespace GraphUsageDemo
 			// setup the stacked bar graph
 			updatePreviewTimer.Interval = baseTime / Math.Pow(10, (double) speedUpDown.Value - 1);	
 			updatePreviewTimer.AutoReset = true;
+			// System.Timers.Timer raises Elapsed on a thread-pool thread unless it is given a
+			// synchronizing object. With the form as that object the update below runs on the UI
+			// thread, in the message loop.
+			updatePreviewTimer.SynchronizingObject = this;
 			updatePreviewTimer.Enabled = true;
-			// System.Timers.Timer raises Elapsed on a thread-pool thread, not on the UI thread. So
-			// the update below runs outside the message loop.
 			updatePreviewTimer.Elapsed += new ElapsedEventHandler(this.updatePreviewTimer_Elapsed);
 			// The sign list must hold at least one entry per bar, because UpdateStackedBarGraph
 			// indexes it by bar position. It gets 20 entries and the bar count control stops at
@@ -168,6 +170,9 @@ namespace GraphUsageDemo
 				stackedBarGraph1.Gridlines = GridStyles.None;
 			
 			stackedBarGraph1.GridlineColor = buttonGridlineColor.BackColor;
+			stackedBarGraph1.GraduationsX = (int) gridlineXUpDown.Value;
+			stackedBarGraph1.GraduationsY = (int) gridlineYUpDown.Value;
+			stackedBarGraph1.BarWidthToSpacingRatio = (float) barWidthToSpacingUpDown.Value;
 			
 			// The transparency control is limited to 0 to 255, so the cast to byte cannot
 			// overflow.
@@ -176,8 +181,7 @@ namespace GraphUsageDemo
 			// maximum and minimum values
 			stackedBarGraph1.MinimumValue = (float) minValueUpDown.Value;
 			// The minimum is set before the maximum. The minimum control tops out at 30 and the
-			// maximum control starts at 100, so at startup the minimum is always below the
-			// maximum.
+			// maximum control stays at 31 or more, so the minimum is always below the maximum.
 			stackedBarGraph1.MaximumValue = (float) maxValueUpDown.Value;
 
 			// range values
@@ -201,6 +205,7 @@ namespace GraphUsageDemo
 				{
 					components.Dispose();
 				}
+				updatePreviewTimer.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -950,6 +955,11 @@ namespace GraphUsageDemo
 			// maxValueUpDown
 			// 
 			this.maxValueUpDown.Location = new System.Drawing.Point(80, 40);
+			this.maxValueUpDown.Minimum = new System.Decimal(new int[] {
+																		   31,
+																		   0,
+																		   0,
+																		   0});
 			this.maxValueUpDown.Name = "maxValueUpDown";
 			this.maxValueUpDown.Size = new System.Drawing.Size(48, 20);
 			this.maxValueUpDown.TabIndex = 107;
@@ -1157,7 +1167,8 @@ namespace GraphUsageDemo
 		void UpdateStackedBarGraph(StackedBarGraph sbg, ArrayList signList)
 		{
 			// If an update is still in progress, a tick that overlaps it is dropped rather than
-			// queued. This can happen at short intervals such as 1 ms.
+			// queued. Ticks are raised one after another on the UI thread, so while the form is
+			// shown they do not overlap.
 			if(busy)
 				return; // refuse to run if I am currently busy
 			
@@ -1171,13 +1182,12 @@ namespace GraphUsageDemo
 				// down and +1 means up.
 				b.BarValue += ((int) signList[i]) * stepSize; // increase or decrease bar value based on the sign in the signList
 				
-				// The direction flips only after a limit has been reached or passed, so a value
-				// can overshoot by up to one step. For example, 98 plus 5 gives 103, which is past
-				// a maximum of 100. The next tick then moves the bar back down to 98.
+				// The direction turns toward the range only after a limit has been reached or
+				// passed, so a value can overshoot by up to one step. For example, 98 plus 5 gives
+				// 103, which is past a maximum of 100. The next tick moves the bar back down to 98.
 				if(b.BarValue <= sbg.MinimumValue || b.BarValue >= sbg.MaximumValue)
-				{ // reverse sign if min or max values reached
-					int sign = (int) signList[i];
-					sign *= -1;
+				{ // head up from the min, down from the max, also when a changed limit left the bar outside
+					int sign = (b.BarValue <= sbg.MinimumValue) ? 1 : -1;
 					signList[i] = sign;
 				}
 			}
@@ -1477,8 +1487,12 @@ namespace GraphUsageDemo
 			// The picture is resized to the graph's client size at the moment it is chosen. Later
 			// resizes of the graph do not rescale it.
 			img = new Bitmap(origimg, this.stackedBarGraph1.ClientRectangle.Width, stackedBarGraph1.ClientRectangle.Height);
+			origimg.Dispose(); // releases the file
 
+			Image oldimg = stackedBarGraph1.BackgroundImage;
 			stackedBarGraph1.BackgroundImage = img;
+			if(oldimg != null)
+				oldimg.Dispose();
 			
 			// Setting alpha to 0 keeps the RGB values of the current area color but makes it fully
 			// transparent, so the background image shows through the graph area.
@@ -1490,9 +1504,10 @@ namespace GraphUsageDemo
 		{
 			updatePreviewTimer.Stop();
 
-			// Only the image is cleared here. The graph area color is left as it is, including any
+			// The image is cleared and the graph area color made opaque again, undoing the
 			// transparency set when an image was chosen.
 			stackedBarGraph1.BackgroundImage = null; // clear the background image
+			stackedBarGraph1.GraphAreaColor = Color.FromArgb(255, stackedBarGraph1.GraphAreaColor);
 
 			updatePreviewTimer.Start();
 		}

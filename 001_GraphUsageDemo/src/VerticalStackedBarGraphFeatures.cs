@@ -103,6 +103,8 @@ namespace GraphUsageDemo
 			// gives 10000 ms, 3 gives 100 ms and 5 gives 1 ms.
 			updatePreviewTimer.Interval = baseTime/Math.Pow(10, (double)speedUpDown.Value-1);
 			updatePreviewTimer.AutoReset = true;
+			// Elapsed is raised on the form's thread, which owns the graph and the controls.
+			updatePreviewTimer.SynchronizingObject = this;
 			updatePreviewTimer.Enabled = true;
 			updatePreviewTimer.Elapsed += new ElapsedEventHandler(updatePreviewTimer_Elapsed);
 
@@ -191,13 +193,16 @@ namespace GraphUsageDemo
 			}
 
 			stackedBarGraph1.GridlineColor = this.buttonGridlineColor.BackColor;
+			stackedBarGraph1.GraduationsX = (int)this.gridlineXUpDown.Value;
+			stackedBarGraph1.GraduationsY = (int)this.gridlineYUpDown.Value;
+			stackedBarGraph1.BarWidthToSpacingRatio = (float)barWidthToSpacingUpDown.Value;
 
 			// The control's range is 0 to 255, so the byte cast can't wrap.
 			stackedBarGraph1.Transparency = (byte)transparencyUpDown.Value;
 
 			// The minimum is set before the maximum, and the below-range value before the
-			// above-range value. The designer bounds keep min and below-range at 30 or less and
-			// above-range at 60 or more.
+			// above-range value. The designer bounds keep min and below-range at 30 or less,
+			// max at 31 or more and above-range at 60 or more.
 			stackedBarGraph1.MinimumValue = (float)minValueUpDown.Value;
 			stackedBarGraph1.MaximumValue = (float)maxValueUpDown.Value;
 			stackedBarGraph1.BelowRangeValue = (float)belowRangeValueUpDown.Value;
@@ -215,6 +220,7 @@ namespace GraphUsageDemo
 			{
 				if (components != null)
 					components.Dispose();
+				updatePreviewTimer.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -944,6 +950,11 @@ namespace GraphUsageDemo
             // maxValueUpDown
             // 
             this.maxValueUpDown.Location = new System.Drawing.Point(80, 40);
+            this.maxValueUpDown.Minimum = new System.Decimal(new int[] {
+                                                                           31,
+                                                                           0,
+                                                                           0,
+                                                                           0});
             this.maxValueUpDown.Name = "maxValueUpDown";
             this.maxValueUpDown.Size = new System.Drawing.Size(48, 20);
             this.maxValueUpDown.TabIndex = 107;
@@ -1159,8 +1170,8 @@ namespace GraphUsageDemo
 		//this method is used to update stacked bar graph object
 		private void UpdateStackedBarGraph(StackedBarGraph sbg, ArrayList signList)
 		{
-			// Elapsed can fire again before the previous pass ends. While busy is set, that tick
-			// is skipped instead of being queued.
+			// Elapsed is raised on the UI thread, so while the form is shown a tick can't start
+			// before the previous pass ends. Were it to, it would be skipped, not queued.
 			if (busy)
 			{
 				return;
@@ -1174,13 +1185,12 @@ namespace GraphUsageDemo
 				// signList. signList holds 20 entries and barCountUpDown allows at most 12 bars,
 				// so the index stays in range.
 				b.BarValue += (int)signList[i]*stepSize;
-				// The direction flips once a bar reaches or passes a limit. The value can
-				// overshoot by up to one step before it turns back: with max 100 and step 5, 98
-				// becomes 103 and then heads down.
+				// The direction turns toward the range once a bar reaches or passes a limit, also
+				// when a changed limit left it outside. The value can overshoot by up to one step
+				// before it turns back: with max 100 and step 5, 98 becomes 103 and then heads down.
 				if ((b.BarValue <= sbg.MinimumValue) || (b.BarValue >= sbg.MaximumValue))
 				{
-					int temp = (int)signList[i];
-					temp *= -1;
+					int temp = (b.BarValue <= sbg.MinimumValue) ? 1 : -1;
 					signList[i] = temp;
 				}
 			}
@@ -1493,8 +1503,15 @@ namespace GraphUsageDemo
 			// The image is scaled once to the graph's current client size. Later resizes of the
 			// graph don't rescale it.
 			scaledImage = new Bitmap(newImage, this.stackedBarGraph1.ClientRectangle.Width, this.stackedBarGraph1.ClientRectangle.Height);
+			// Disposing the loaded image releases its file.
+			newImage.Dispose();
 
+			Image oldImage = this.stackedBarGraph1.BackgroundImage;
 			this.stackedBarGraph1.BackgroundImage = scaledImage;
+			if (oldImage != null)
+			{
+				oldImage.Dispose();
+			}
 
 			// Alpha 0 keeps the RGB of the graph area colour and makes the area fully transparent
 			// so the background image shows through.
@@ -1510,6 +1527,8 @@ namespace GraphUsageDemo
 			// being cleared.
 			this.updatePreviewTimer.Stop();
 			this.stackedBarGraph1.BackgroundImage = null;
+			// The graph area becomes opaque again; choosing an image had made it transparent.
+			this.stackedBarGraph1.GraphAreaColor = Color.FromArgb(255, this.stackedBarGraph1.GraphAreaColor);
 			this.updatePreviewTimer.Start();
 		}
 		#endregion
