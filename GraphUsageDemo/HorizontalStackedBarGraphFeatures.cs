@@ -1177,7 +1177,7 @@ namespace GraphUsageDemo
 			// process each of the bars
 			for(int i = 0; i < sbg.Bars.Count; i++)
 			{
-				Bar b = (Bar) sbg.Bars[i]; // split into sub objects for easy access
+				Bar b = sbg.Bars[i]; // split into sub objects for easy access
 				// Each bar moves by stepSize in the direction stored for its index, where -1 means
 				// down and +1 means up.
 				b.BarValue += ((int) signList[i]) * stepSize; // increase or decrease bar value based on the sign in the signList
@@ -1187,8 +1187,7 @@ namespace GraphUsageDemo
 				// 103, which is past a maximum of 100. The next tick moves the bar back down to 98.
 				if(b.BarValue <= sbg.MinimumValue || b.BarValue >= sbg.MaximumValue)
 				{ // head up from the min, down from the max, also when a changed limit left the bar outside
-					int sign = (b.BarValue <= sbg.MinimumValue) ? 1 : -1;
-					signList[i] = sign;
+					signList[i] = (b.BarValue <= sbg.MinimumValue) ? 1 : -1;
 				}
 			}
 			
@@ -1496,8 +1495,7 @@ namespace GraphUsageDemo
 			
 			// Setting alpha to 0 keeps the RGB values of the current area color but makes it fully
 			// transparent, so the background image shows through the graph area.
-			Color transparentColor = Color.FromArgb(0, stackedBarGraph1.GraphAreaColor);
-			stackedBarGraph1.GraphAreaColor = transparentColor; // I want to see the back image
+			stackedBarGraph1.GraphAreaColor = Color.FromArgb(0, stackedBarGraph1.GraphAreaColor); // I want to see the back image
 		}
 		//------------------------------------------------------------------------------
 		private void buttonNoBackImage_Click(object sender, System.EventArgs e)

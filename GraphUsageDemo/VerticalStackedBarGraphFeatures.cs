@@ -1190,8 +1190,7 @@ namespace GraphUsageDemo
 				// before it turns back: with max 100 and step 5, 98 becomes 103 and then heads down.
 				if ((b.BarValue <= sbg.MinimumValue) || (b.BarValue >= sbg.MaximumValue))
 				{
-					int temp = (b.BarValue <= sbg.MinimumValue) ? 1 : -1;
-					signList[i] = temp;
+					signList[i] = (b.BarValue <= sbg.MinimumValue) ? 1 : -1;
 				}
 			}
 			// Redraws once after all bar values have changed, not once per bar.
@@ -1515,8 +1514,7 @@ namespace GraphUsageDemo
 
 			// Alpha 0 keeps the RGB of the graph area colour and makes the area fully transparent
 			// so the background image shows through.
-			Color c = Color.FromArgb(0,this.stackedBarGraph1.GraphAreaColor);
-			this.stackedBarGraph1.GraphAreaColor = c;
+			this.stackedBarGraph1.GraphAreaColor = Color.FromArgb(0,this.stackedBarGraph1.GraphAreaColor);
 
 			this.updatePreviewTimer.Start();
 		}
