@@ -1204,14 +1204,14 @@ namespace GraphUsageDemo
 		{
 			// The seed comes from the clock ticks cast to int, so each run gets a different mix of
 			// starting directions.
-			Random r = new Random((int) DateTime.Now.Ticks);
+			Random random = new Random((int) DateTime.Now.Ticks);
 			int min, max, sign;
 			min = 0;
 			// Random.Next excludes the upper bound, so each draw is 0 or 1.
 			max = 2; // either 0 or 1
 			for (int i = 0; i < 20; i++)
 			{
-				sign = r.Next(min, max);
+				sign = random.Next(min, max);
 				// A 0 becomes -1 and a 1 stays 1, so every entry is a unit direction.
 				if(sign == 0) sign = -1; else sign = 1; // sign is either -1 or +1
 				signList.Add(sign);

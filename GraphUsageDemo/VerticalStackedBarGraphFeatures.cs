@@ -1207,16 +1207,16 @@ namespace GraphUsageDemo
 			{
 				// Next(0,2) returns 0 or 1. Together with the branch below, this gives -1 or +1
 				// with equal chance.
-				int temp = rand.Next(0,2);
-				if (temp == 0)
+				int sign = rand.Next(0,2);
+				if (sign == 0)
 				{
-					temp = -1;
+					sign = -1;
 				}
 				else
 				{
-					temp = 1;
+					sign = 1;
 				}
-				signList.Add(temp);
+				signList.Add(sign);
 			}
 		}
 

@@ -4,7 +4,7 @@ namespace PlotterWalkThrough
 	{
 		private System.Windows.Forms.Button button1;
 		private GraphComponents.Plotter plotter1;
-		private System.Random r;
+		private System.Random random;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>

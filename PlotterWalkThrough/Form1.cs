@@ -18,7 +18,7 @@ namespace PlotterWalkThrough
 			components = null;
 			// Ticks is cut to its low 32 bits, so forms created within the same tick share one
 			// random sequence.
-			r = new System.Random((int)System.DateTime.Now.Ticks);
+			random = new System.Random((int)System.DateTime.Now.Ticks);
 
 			InitializeComponent();
 
@@ -112,8 +112,8 @@ namespace PlotterWalkThrough
 		{
 			// NextDouble is below 1, so channel 0 reads from 0 up to just under 100 and channel 1
 			// up to just under 5.
-			this.plotter1.Channels[0].CurrentValue = (float)(100.0 * r.NextDouble ());
-			this.plotter1.Channels[1].CurrentValue = (float)(5.0 * r.NextDouble ());
+			this.plotter1.Channels[0].CurrentValue = (float)(100.0 * random.NextDouble ());
+			this.plotter1.Channels[1].CurrentValue = (float)(5.0 * random.NextDouble ());
 			this.plotter1.UpdateDisplay ();
 		}
 	}
